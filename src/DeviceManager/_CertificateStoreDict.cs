@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using CALDATO.Core.Standard;
+
+namespace CALDATO.Protocols.GraphQL.Client.Types.DeviceManager;
+
+// Auto-generated. Do not edit!
+public class CertificateStoreDict :
+    GraphQLDictionaryBase<string>
+{
+    public const string GraphQLFields = "{nameSpace typeName caseSensitive defaultKey entries{key value desc doc deprecated}keys __typename}";
+    public const string GraphQLFieldsLite = "{caseSensitive defaultKey entries{key value deprecated}keys}";
+}
+
+// Auto-generated. Do not edit!
+public class CertificateStoreDictResult
+{
+    public CertificateStoreDict CertificateStoreDict { get; set; }
+    [JsonIgnore]
+    public CertificateStoreDict Dictionary => CertificateStoreDict;
+}

@@ -1,0 +1,11 @@
+namespace CALDATO.Protocols.GraphQL.Client.Types.DocumentServer;
+
+/// <summary>
+/// The icon shown for a document entry.
+/// </summary>
+public enum DocIcon
+{
+    Document,
+    UnsignedDoc,
+    NewInstance
+}

@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using CALDATO.Core.Standard;
+using CALDATO.Protocols.GraphQL.Client.Types.AXE;
+
+// This C# class library contains auto-generated code
+
+namespace CALDATO.Protocols.GraphQL.Client.Types.UserProfile
+{
+	// Result type
+	public class ProviderClaimResult
+	{
+
+		[JsonProperty("providerClaim")]
+		public _ProviderClaim ProviderClaim
+		{
+			get;
+			set;
+		}
+	}
+}

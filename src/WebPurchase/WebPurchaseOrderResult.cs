@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
+
+
+namespace CALDATO.Protocols.GraphQL.Client.Types.WebPurchase
+{
+    // GraphQL output is namespace key - value shape
+    public class WebPurchaseOrderResult
+    {
+        /// <summary>
+        /// Field name must match the GraphQL response key.
+        /// </summary>
+        [JsonProperty("webPurchaseOrder")] 
+        public _WebPurchaseOrder WebPurchaseOrder { get; set; }
+    }
+}
