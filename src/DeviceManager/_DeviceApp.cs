@@ -22,6 +22,31 @@ public class _DeviceApp :
 }
 
 // Auto-generated. Do not edit!
+public class _DeviceAppInputs
+{
+    public string Name { get; set; }
+    public string PackageName { get; set; }
+    public string Version { get; set; }
+    public string Build { get; set; }
+    public DeviceAppAuthStatus Status { get; set; }
+    public string ConfigPartitionId { get; set; }
+
+    public _DeviceAppInputs(_DeviceApp deviceApp)
+    {
+        Name = deviceApp.Name;
+        PackageName = deviceApp.PackageName;
+        Version = deviceApp.Version;
+        Build = deviceApp.Build;
+        Status = deviceApp.Status;
+        ConfigPartitionId = deviceApp.ConfigPartitionId;
+    }
+
+    public _DeviceAppInputs()
+    {
+    }
+}
+
+// Auto-generated. Do not edit!
 public class DeviceAppResult
 {
     [JsonProperty("deviceApp")]

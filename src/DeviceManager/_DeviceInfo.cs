@@ -4,6 +4,23 @@ using CALDATO.Core.Standard;
 namespace CALDATO.Protocols.GraphQL.Client.Types.DeviceManager;
 
 // Auto-generated. Do not edit!
+public class _DeviceInfo :
+    GraphQLClientBase
+{
+    public string VendorId { get; set; }
+    public string Manufacturer { get; set; }
+    public string Model { get; set; }
+    public string Name { get; set; }
+    public string Platform { get; set; }
+    public string PlatformVersion { get; set; }
+    public string Idiom { get; set; }
+    public string DeviceType { get; set; }
+    public string PhoneNumber { get; set; }
+
+    public _DeviceInfoInputs ToGraphQLInputs() => new(this);
+}
+
+// Auto-generated. Do not edit!
 public class _DeviceInfoInputs :
     GraphQLClientBase
 {

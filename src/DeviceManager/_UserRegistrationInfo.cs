@@ -4,6 +4,20 @@ using CALDATO.Core.Standard;
 namespace CALDATO.Protocols.GraphQL.Client.Types.DeviceManager;
 
 // Auto-generated. Do not edit!
+public class _UserRegistrationInfo :
+    GraphQLClientBase
+{
+    public string GivenName { get; set; }
+    public string FamilyName { get; set; }
+    public string MiddleName { get; set; }
+    public string PreferredName { get; set; }
+    public string Email { get; set; }
+    public string SmsPhoneNumber { get; set; }
+
+    public _UserRegistrationInfoInputs ToGraphQLInputs() => new(this);
+}
+
+// Auto-generated. Do not edit!
 public class _UserRegistrationInfoInputs :
     GraphQLClientBase
 {

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SB.Core.Standard;
+using CALDATO.Core.Standard;
 using CALDATO.Protocols.GraphQL.Client.Types.DocumentStore;
 using CALDATO.Protocols.GraphQL.Client.Types.EventStore;
 

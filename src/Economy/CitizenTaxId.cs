@@ -9,7 +9,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy;
 public class _CitizenTaxId : _TaxId, _ITaxId
 {   
     public List<string> UsersIds { get; set; }
-	public _User Users { get; set; }
+	public List<_User> Users { get; set; }
 	/// <summary>
 	/// Id of citizen
 	/// </summary>

@@ -1,5 +1,4 @@
 using CALDATO.Core.Standard;
-using CALDATO.Protocols.GraphQL.Client.Economy.Enums;
 using Newtonsoft.Json;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.Economy

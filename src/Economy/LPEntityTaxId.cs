@@ -9,7 +9,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy;
 public class _LPEntityTaxId : _TaxId, _ITaxId
 {   
     public List<string> LPEntityUsersIds { get; set; }
-	public _LPEntityUser LPEntityUsers { get; set; }
+	public List<_LPEntityUser> LPEntityUsers { get; set; }
 	/// <summary>
 	/// Id of LP entity
 	/// </summary>

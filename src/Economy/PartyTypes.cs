@@ -1,5 +1,4 @@
 using CALDATO.Core.Standard;
-using CALDATO.Protocols.GraphQL.Client.Economy.Enums;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -17,5 +17,10 @@ public enum ServiceProviderType
     Notary,
     TrainerCertifier,
     Validator,
-    ValuationOracle
+    ValuationOracle,
+    Financial,
+    Physical,
+    Warehouse,
+    BondedWarehouse,
+    Title
 }

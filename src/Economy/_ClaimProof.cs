@@ -33,10 +33,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
         public List<string> ClaimVerificationsIds { get; set; }
         public List<_ClaimVerification> ClaimVerifications { get; set; }
         public List<string> AdministratorsIds { get; set; }
-        /// <summary>
-        /// Holds one object even though the ids list and the selection are plural.
-        /// </summary>
-        public _Administrator Administrators { get; set; }
+        public List<_Administrator> Administrators { get; set; }
         public List<_AdministratorEvent> AdministratorEvents { get; set; }
 
         /// <summary>

@@ -102,11 +102,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
         public List<_ClaimProof> ClaimProofs { get; set; }
 
         public List<string> AdministratorsIds { get; set; }
-        /// <summary>
-        /// Declared as a single object although the query selects administrators as a list and the
-        /// ids come as a list.
-        /// </summary>
-        public _Administrator Administrators { get; set; }
+        public List<_Administrator> Administrators { get; set; }
 
         public List<_AdministratorEvent> AdministratorEvents { get; set; }
 
@@ -242,11 +238,11 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
                 var credentialType = jsonData["credentialType"]?.Value<string>();
                 instance = credentialType switch
                 {
-                    nameof(CredentialType.EMAIL) => new _EmailCredential(),
-                    nameof(CredentialType.LEGAL_NAME) => new _LegalNameCredential(),
-                    nameof(CredentialType.TAX_ID) => new _TaxIDCredential(),
-                    nameof(CredentialType.PHONE_NUMBER) => new _PhoneCredential(),
-                    nameof(CredentialType.STREET_ADDRESS) => new _StreetAddressCredential(),
+                    "EMAIL" => new _EmailCredential(),
+                    "LEGAL_NAME" => new _LegalNameCredential(),
+                    "TAX_ID" => new _TaxIDCredential(),
+                    "PHONE_NUMBER" => new _PhoneCredential(),
+                    "STREET_ADDRESS" => new _StreetAddressCredential(),
 
                     _ => throw new ArgumentException(
                         $"When deserializing a _Credential, the credentialType \"{credentialType}\" is not valid and __typename was not specified."
@@ -317,11 +313,11 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
                 var credentialType = jsonData["credentialType"]?.Value<string>();
                 instance = credentialType switch
                 {
-                    nameof(CredentialType.EMAIL) => new _EmailCredential(),
-                    nameof(CredentialType.LEGAL_NAME) => new _LegalNameCredential(),
-                    nameof(CredentialType.TAX_ID) => new _TaxIDCredential(),
-                    nameof(CredentialType.PHONE_NUMBER) => new _PhoneCredential(),
-                    nameof(CredentialType.STREET_ADDRESS) => new _StreetAddressCredential(),
+                    "EMAIL" => new _EmailCredential(),
+                    "LEGAL_NAME" => new _LegalNameCredential(),
+                    "TAX_ID" => new _TaxIDCredential(),
+                    "PHONE_NUMBER" => new _PhoneCredential(),
+                    "STREET_ADDRESS" => new _StreetAddressCredential(),
 
                     _ => throw new ArgumentException(
                         $"When deserializing a _Credential, the credentialType \"{credentialType}\" is not valid and __typename was not specified."

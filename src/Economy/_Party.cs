@@ -102,10 +102,10 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             // not listed.
             _IParty instance = jsonData["partyType"]?.Value<string>() switch
             {
-                nameof(PartyType.USER) => new _User(),
-                nameof(PartyType.CITIZEN) => new _Citizen(),
-                nameof(PartyType.LP_ENTITY_USER) => new _LPEntityUser(),
-                nameof(PartyType.LP_ENTITY_MEMBER) => new _LPEntityMember(),
+                "USER" => new _User(),
+                "CITIZEN" => new _Citizen(),
+                "LP_ENTITY_USER" => new _LPEntityUser(),
+                "LP_ENTITY_MEMBER" => new _LPEntityMember(),
 
                 var value => throw new ArgumentException(
                     $"When deserializing an IParty, the value \"{value}\" is not valid."
@@ -150,8 +150,8 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             // USER or LP_ENTITY_USER here throws even though both are valid party types.
             _IParticipant instance = jsonData["partyType"]?.Value<string>() switch
             {
-                nameof(PartyType.CITIZEN) => new _Citizen(),
-                nameof(PartyType.LP_ENTITY_MEMBER) => new _LPEntityMember(),
+                "CITIZEN" => new _Citizen(),
+                "LP_ENTITY_MEMBER" => new _LPEntityMember(),
 
                 var value => throw new ArgumentException(
                     $"When deserializing an IParticipant, the value \"{value}\" is not valid."

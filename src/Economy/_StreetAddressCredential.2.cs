@@ -7,7 +7,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// <summary>
     /// Address credential subtype.
     /// </summary>
-    public class _StreetAddressCredential : _Credential
+    public partial class _StreetAddressCredential : _Credential
     {
         /// <summary>
         /// new hides the base field strings with only the address fields.

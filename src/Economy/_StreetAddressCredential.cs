@@ -5,7 +5,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// <summary>
     /// Street address credential, with the same seven address fields as the street address claim.
     /// </summary>
-    public class _StreetAddressCredential : _Credential, _ICredential
+    public partial class _StreetAddressCredential : _Credential, _ICredential
     {
         #region Fields
 

@@ -105,7 +105,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
         /// <summary>
         /// The Properties property
         /// </summary>
-        public List<_AuthProperty> Properties { get; set; }
+        public List<_ClientProperty> Properties { get; set; }
         /// <summary>
         /// The UserClaimsString property
         /// </summary>
@@ -120,7 +120,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
             // Properties is replaced with an empty list here because _ResourceInputs maps it with
             // Select, which throws on null.
             if (this.Properties == null)
-                this.Properties = new System.Collections.Generic.List<_AuthProperty>();
+                this.Properties = new System.Collections.Generic.List<_ClientProperty>();
             // When UserClaims is null, UserClaimsString keeps whatever value it had. For example
             // ["email","name"] becomes "email\nname".
             if (this.UserClaims != null)
@@ -563,7 +563,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
         /// <summary>
         /// The Properties property
         /// </summary>
-        public List<_AuthPropertyInputs> Properties { get; set; }
+        public List<_ClientPropertyInputs> Properties { get; set; }
 		
         #endregion
         #region constructor

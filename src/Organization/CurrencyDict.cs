@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using CALDATO.Core.Standard;
+using CALDATO.Protocols.GraphQL.Client.Types.ZalveBex;
 using Newtonsoft.Json;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.Organization

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using SB.Core.Standard;
+using CALDATO.Core.Standard;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 {

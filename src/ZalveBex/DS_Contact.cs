@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using SB.Core.Standard;
+using CALDATO.Core.Standard;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 {

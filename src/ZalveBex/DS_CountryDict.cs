@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using SB.Core.Standard;
+using CALDATO.Core.Standard;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 {

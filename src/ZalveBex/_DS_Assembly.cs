@@ -2,23 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using SB.Core.Standard;
+using CALDATO.Core.Standard;
 using CALDATO.Protocols.GraphQL.Client.Types.EventStore;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 {
-    /// <summary>
-    /// Replication state fields shared by types that are sent to another system: status, message,
-    /// send time and version.
-    /// </summary>
-    public interface _IDS_ReplicationStatus
-    {
-        IMSReplicantStatus? Status { get; set; }
-        string StatusMessage { get; set; }
-        DateTime? SentDtm { get; set; }
-        long? Version { get; set; }
-    }
-
     /// <summary>
     /// A production recipe made of sub-assemblies and ingredients, and it also carries replication
     /// status.

@@ -1,0 +1,11 @@
+namespace CALDATO.Protocols.GraphQL.Client.Types.EventStore;
+
+/// <summary>
+/// Format of a domain configuration value.
+/// </summary>
+public enum ConfigSerializationType
+{
+    Json,
+    Xml,
+    Yaml,
+}
