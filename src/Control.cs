@@ -144,7 +144,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types
                 case GoodBadUnknown.Unknown:
                     return b;  // Unknown is overriden by any state of b
                 case GoodBadUnknown.Good:
-                    return (b.State != GoodBadUnknown.Bad) ? b : a; // bad overrides any state of b
+                    return (b.State == GoodBadUnknown.Bad) ? b : a; // a bad b overrides good
                 case GoodBadUnknown.Bad:
                     return a; // bad overrides any state of b
 
