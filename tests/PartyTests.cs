@@ -27,7 +27,7 @@ public class PartyTests
     [Fact]
     public void PartiesOfEveryKindAreReadByTypenameOrPartyType()
     {
-        var nodes = Reply.Read<PartyConnectionResult>(Parties).Connection.Edges.Select(e => e.Node).ToList();
+        var nodes = Reply.ReadWhole<PartyConnectionResult>(Parties).Connection.Edges.Select(e => e.Node).ToList();
 
         var citizen = Assert.IsType<_Citizen>(nodes[0]);
         Assert.Equal("Citizen", citizen._TypeName);

@@ -29,7 +29,7 @@ public class PolymorphicTests
     [Fact]
     public void CredentialsAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_Credential>>(Credentials), Reply.Read<List<_ICredential>>(Credentials).Cast<_Credential>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_Credential>>(Credentials), Reply.Read<List<_ICredential>>(Credentials).Cast<_Credential>().ToList() })
         {
             var email = Assert.IsType<_EmailCredential>(list[0]);
             Assert.Equal(("ann@example.org", CredentialType.Email, ClaimValid.Unproven, 0.9m), (email.EmailAddress, email.CredentialType, email.Valid, email.ConfidenceLevel));
@@ -70,7 +70,7 @@ public class PolymorphicTests
     [Fact]
     public void ClaimsAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_Claim>>(Claims), Reply.Read<List<_IClaim>>(Claims).Cast<_Claim>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_Claim>>(Claims), Reply.Read<List<_IClaim>>(Claims).Cast<_Claim>().ToList() })
         {
             var email = Assert.IsType<_EmailClaim>(list[0]);
             Assert.Equal(("ann@example.org", ClaimType.Email, "self", "address", "h"), (email.Email, email.ClaimType, email.About, email.WhatIsBeingClaimed, email.ClaimData[0].Hash));
@@ -102,7 +102,7 @@ public class PolymorphicTests
     [Fact]
     public void TaxIdsAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_TaxId>>(TaxIds), Reply.Read<List<_ITaxId>>(TaxIds).Cast<_TaxId>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_TaxId>>(TaxIds), Reply.Read<List<_ITaxId>>(TaxIds).Cast<_TaxId>().ToList() })
         {
             var citizenTaxId = Assert.IsType<_CitizenTaxId>(list[0]);
             Assert.Equal((TaxIdPersonType.NaturalPerson, "111", "IRD", "999"), (citizenTaxId.PersonType, citizenTaxId.TaxId, citizenTaxId.TaxIdType, citizenTaxId.TaxIdFormat));
@@ -139,7 +139,7 @@ public class PolymorphicTests
     [Fact]
     public void ServiceProvidersAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_ServiceProvider>>(ServiceProviders), Reply.Read<List<_IServiceProvider>>(ServiceProviders).Cast<_ServiceProvider>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_ServiceProvider>>(ServiceProviders), Reply.Read<List<_IServiceProvider>>(ServiceProviders).Cast<_ServiceProvider>().ToList() })
         {
             var administrator = Assert.IsType<_Administrator>(list[0]);
             Assert.Equal(("Registry", "acme", ServiceProviderType.Administrator, "l1"), (administrator.Name, administrator.LPEntityMember.Key, administrator.ProviderType, administrator.License.Id));
@@ -182,7 +182,7 @@ public class PolymorphicTests
     [Fact]
     public void DSEntitiesAndRelationshipsAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_DS_Entity>>(Entities), Reply.Read<List<_IDS_Entity>>(Entities).Cast<_DS_Entity>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_DS_Entity>>(Entities), Reply.Read<List<_IDS_Entity>>(Entities).Cast<_DS_Entity>().ToList() })
         {
             var member = Assert.IsType<_DS_Member>(list[0]);
             Assert.Equal((DS_EntityType.Person, IMSReplicantStatus.SentToIMS, 4L, "h1", true), (member.EntityType, member.Status, member.Version, member.Logo.Hash, member.UsesMarketplace));
@@ -193,7 +193,7 @@ public class PolymorphicTests
             Assert.Equal(("Acme", "Sales", IMSReplicantStatus.Created), (organization.Description, organization.Contacts[0].Name, organization.Status));
         }
 
-        foreach (var list in new[] { Reply.Read<List<_DS_EntityRelationship>>(Relationships), Reply.Read<List<_IDS_EntityRelationship>>(Relationships).Cast<_DS_EntityRelationship>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_DS_EntityRelationship>>(Relationships), Reply.Read<List<_IDS_EntityRelationship>>(Relationships).Cast<_DS_EntityRelationship>().ToList() })
         {
             var customer = Assert.IsType<_DS_CustomerRelationship>(list[0]);
             Assert.Equal((DS_RelationshipType.Customer, "RETAIL", "ann", IMSReplicantStatus.Updated), (customer.Type, customer.CustomerType, customer.ToKey, customer.Status));
@@ -225,7 +225,7 @@ public class PolymorphicTests
     [Fact]
     public void EvidencePropertiesAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_EvidenceProperty>>(EvidenceProperties), Reply.Read<List<_IEvidenceProperty>>(EvidenceProperties).Cast<_EvidenceProperty>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_EvidenceProperty>>(EvidenceProperties), Reply.Read<List<_IEvidenceProperty>>(EvidenceProperties).Cast<_EvidenceProperty>().ToList() })
         {
             var text = Assert.IsType<_EvidencePropertyText>(list[0]);
             Assert.Equal((EvidencePropertyType.Text, "Name", true, "your name", false), (text.PropertyType, text.Label, text.Required, text.Placeholder, text.Multiline));

@@ -17,7 +17,7 @@ public class ResourceTests
     [Fact]
     public void ResourcesAreReadAsTheirClasses()
     {
-        foreach (var list in new[] { Reply.Read<List<_Resource>>(Resources), Reply.Read<List<_IResource>>(Resources).Cast<_Resource>().ToList() })
+        foreach (var list in new[] { Reply.ReadWhole<List<_Resource>>(Resources), Reply.Read<List<_IResource>>(Resources).Cast<_Resource>().ToList() })
         {
             var api = Assert.IsType<_ApiResource>(list[0]);
             Assert.Equal((ResourceType.Api, "Orders", true, true), (api.ResourceType, api.DisplayName, api.ShowInDiscoveryDocument, api.RequireResourceIndicator));
