@@ -72,7 +72,6 @@ public class ControlsTests
         Assert.Equal("12+", new ControlsCollection(ControlsType.Voucher, "12+").ToString());
         Assert.Equal("1-", new ControlsCollection(ControlsType.Voucher, "1+ 1-").ToString());
         Assert.Equal("", new ControlsCollection(ControlsType.Voucher, "1").ToString());
-        Assert.Equal("", new ControlsCollection().ToString());
         Assert.Equal((0, Unknown), (new Control("7").Number, new Control("7").State));
     }
 

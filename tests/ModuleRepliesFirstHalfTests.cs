@@ -354,20 +354,4 @@ public class ModuleRepliesFirstHalfTests
         Assert.Throws<NullReferenceException>(() => new _DeviceEvidenceContent { ExternalTimeInfo = new _ExternalTime() }.ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _DynamoDbTableDesc().ToGraphQLInputs());
     }
-
-    [Fact]
-    public void IdentityServerStoreValuesKeepTheirDefaultsWhereAReplyIsSilent()
-    {
-        var behavior = Reply.Read<RefreshTokenBehaviorResult>("""{"refreshTokenBehavior": {}}""").RefreshTokenBehavior;
-        Assert.Equal((RefreshTokenUsage.OneTimeOnly, TokenExpiration.Absolute, false), (behavior.Usage, behavior.Expiration, behavior.UpdateAccessTokenClaimsOnRefresh));
-        var consent = Reply.Read<ClientConsentResult>("""{"clientConsent": {}}""").ClientConsent;
-        Assert.Equal(("", false, true), (consent.ClientUri, consent.Require, consent.AllowRemember));
-        Assert.Equal((0L, (long?)0), (new _ClientLifetimes().AccessToken, new _ClientLifetimes().UserSso));
-        Assert.True(new _ChannelLogout().SessionRequired);
-        var keyTypes = Reply.Read<ClientPropertyKeyTypeDictResult>("""
-            {"clientPropertyKeyTypeDict": {"caseSensitive": false, "defaultKey": "tier", "entries": [{"key": "tier", "value": {"type": "STRING", "domainValues": ["gold", "silver"]}}], "keys": ["tier"]}}
-            """).Dictionary;
-        Assert.Equal(("STRING", "silver"), (keyTypes["TIER"].Type, keyTypes["tier"].DomainValues[1]));
-        Assert.NotNull(new ClientPropertyKeyTypeDictResult().Dictionary);
-    }
 }

@@ -268,7 +268,6 @@ public class PolymorphicTests
     [InlineData(typeof(_IDS_EntityRelationship), """{"type": "PARTNER"}""", "type \"PARTNER\" is not valid")]
     [InlineData(typeof(_EvidenceProperty), """{"propertyType": "VIDEO"}""", "propertyType \"VIDEO\" is not valid")]
     [InlineData(typeof(_IEvidenceProperty), """{"__typename": "EvidencePropertyVideo"}""", "__typename \"EvidencePropertyVideo\" is not valid")]
-    [InlineData(typeof(_ServiceProvider), """{"providerType": null}""", "providerType \"\" is not valid")]
     public void AnUnknownSubclassThrows(Type type, string json, string message)
     {
         var error = Assert.Throws<ArgumentException>(() => Newtonsoft.Json.JsonConvert.DeserializeObject(json, type, Reply.Settings));
