@@ -1,5 +1,6 @@
 using CALDATO.Protocols.GraphQL.Client.Types.Economy;
 using CALDATO.Protocols.GraphQL.Client.Types.Evidence;
+using CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore;
 using CALDATO.Protocols.GraphQL.Client.Types.ZalveBex;
 using Xunit;
 
@@ -272,5 +273,37 @@ public class PolymorphicTests
     {
         var error = Assert.Throws<ArgumentException>(() => Newtonsoft.Json.JsonConvert.DeserializeObject(json, type, Reply.Settings));
         Assert.Contains(message, error.Message);
+    }
+
+    [Fact]
+    public void ANullSlotOfEachFamilyReadsAsNull()
+    {
+        var user = Assert.IsType<_User>(Assert.Single(Reply.Read<PartyConnectionResult>("""
+            {"partyConnection": {"edges": [{"cursor": "c1", "node": {"__typename": "User", "id": "p1", "partyType": "USER", "key": "bob", "participantId": null, "participant": null}}],
+              "pageInfo": {"hasNextPage": false, "hasPreviousPage": false}}}
+            """).Connection.Edges).Node);
+        Assert.Equal(("bob", null), (user.Key, user.Participant));
+
+        // Each family's class converter and I... converter, a null beside an item; IPartyConverter is handed in on its own.
+        var partyConverterSettings = new Newtonsoft.Json.JsonSerializerSettings { Converters = { Reply.Settings.Converters[0], new IPartyConverter() } };
+        foreach (var (type, item, read, settings) in new (Type, string, Type, Newtonsoft.Json.JsonSerializerSettings)[]
+        {
+            (typeof(_Party), """{"id": "x", "partyType": "USER"}""", typeof(_User), Reply.Settings), (typeof(_IParty), """{"id": "x", "__typename": "Citizen"}""", typeof(_Citizen), Reply.Settings),
+            (typeof(_IParty), """{"id": "x", "partyType": "LP_ENTITY_USER"}""", typeof(_LPEntityUser), partyConverterSettings),
+            (typeof(_IParticipant), """{"id": "x", "partyType": "CITIZEN"}""", typeof(_Citizen), Reply.Settings),
+            (typeof(_Credential), """{"id": "x", "credentialType": "EMAIL"}""", typeof(_EmailCredential), Reply.Settings), (typeof(_ICredential), """{"id": "x", "credentialType": "LEGAL_NAME"}""", typeof(_LegalNameCredential), Reply.Settings),
+            (typeof(_Claim), """{"id": "x", "claimType": "PHONE"}""", typeof(_PhoneClaim), Reply.Settings), (typeof(_IClaim), """{"id": "x", "__typename": "EmailClaim"}""", typeof(_EmailClaim), Reply.Settings),
+            (typeof(_TaxId), """{"id": "x", "personType": "LEGAL_PERSON"}""", typeof(_LPEntityTaxId), Reply.Settings), (typeof(_ITaxId), """{"id": "x", "__typename": "CitizenTaxId"}""", typeof(_CitizenTaxId), Reply.Settings),
+            (typeof(_ServiceProvider), """{"id": "x", "providerType": "NOTARY"}""", typeof(_Notary), Reply.Settings), (typeof(_IServiceProvider), """{"id": "x", "providerType": "TITLE"}""", typeof(_TitleAssetCustodian), Reply.Settings),
+            (typeof(_DS_Entity), """{"id": "x", "entityType": "PERSON"}""", typeof(_DS_Member), Reply.Settings), (typeof(_IDS_Entity), """{"id": "x", "entityType": "ORGANIZATION"}""", typeof(_DS_Organization), Reply.Settings),
+            (typeof(_DS_EntityRelationship), """{"id": "x", "type": "EMPLOYEE"}""", typeof(_DS_EmployeeRelationship), Reply.Settings), (typeof(_IDS_EntityRelationship), """{"id": "x", "type": "SUPPLIER"}""", typeof(_DS_SupplierRelationship), Reply.Settings),
+            (typeof(_EvidenceProperty), """{"id": "x", "propertyType": "PHOTO"}""", typeof(_EvidencePropertyPhoto), Reply.Settings), (typeof(_IEvidenceProperty), """{"id": "x", "propertyType": "TEXT"}""", typeof(_EvidencePropertyText), Reply.Settings),
+            (typeof(_Resource), """{"id": "x", "resourceType": "API"}""", typeof(_ApiResource), Reply.Settings), (typeof(_IResource), """{"id": "x", "resourceType": "IDENTITY"}""", typeof(_IdentityResource), Reply.Settings),
+        })
+        {
+            var list = (System.Collections.IList)Newtonsoft.Json.JsonConvert.DeserializeObject($"[null, {item}]", typeof(List<>).MakeGenericType(type), settings);
+            Assert.Null(list[0]);
+            Assert.Equal((read, "x"), (list[1].GetType(), ((CALDATO.Core.Standard.GraphQLEntityBase)list[1]).Id));
+        }
     }
 }

@@ -69,6 +69,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 
         public override _IClaim ReadJson(JsonReader reader, Type objectType, _IClaim existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             // Loads the whole object up front so the discriminator can be inspected before any
             // properties are read.
             JObject jo = JObject.Load(reader);
@@ -167,6 +168,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 
         public override _Claim ReadJson(JsonReader reader, Type objectType, _Claim existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             JObject jo = JObject.Load(reader);
 
             var typeName = jo["__typename"]?.Value<string>();

@@ -68,6 +68,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 
         public override _IParty ReadJson(JsonReader reader, Type objectType, _IParty existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             // Loads the whole object first so the type fields can be inspected before a concrete
             // instance is created.
             var itemObject = JObject.Load(reader);
@@ -144,6 +145,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 
         public override _Party ReadJson(JsonReader reader, Type objectType, _Party existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             var itemObject = JObject.Load(reader);
 
             _Party instance;

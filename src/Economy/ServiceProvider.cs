@@ -109,6 +109,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 		/// </summary>
 		public override _IServiceProvider ReadJson(JsonReader reader, Type objectType, _IServiceProvider existingValue, bool hasExistingValue, JsonSerializer serializer)
 		{
+			if (reader.TokenType == JsonToken.Null) return null;
 			// The object is buffered into a JObject so the discriminator can be inspected before
 			// the target type is chosen, then replayed through a fresh reader.
 			JObject jo = JObject.Load(reader);
@@ -175,6 +176,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 		/// </summary>
 		public override _ServiceProvider ReadJson(JsonReader reader, Type objectType, _ServiceProvider existingValue, bool hasExistingValue, JsonSerializer serializer)
 		{
+			if (reader.TokenType == JsonToken.Null) return null;
 			JObject jo = JObject.Load(reader);
 			var type = jo["__typename"]?.Value<string>();
 			_ServiceProvider result;

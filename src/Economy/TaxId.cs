@@ -118,6 +118,7 @@ public class ITaxIdSubClassConverter : JsonConverter<_ITaxId>
         
         public override _ITaxId? ReadJson(JsonReader reader, Type objectType, _ITaxId? existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             // The whole object is loaded first so the discriminator can be read no matter where it
             // appears among the properties.
             var jObject = JObject.Load(reader);
@@ -173,6 +174,7 @@ public class TaxIdSubClassConverter : JsonConverter<_TaxId>
         
         public override _TaxId? ReadJson(JsonReader reader, Type objectType, _TaxId? existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             // The whole object is buffered so __typename can be found regardless of property
             // order.
             var jObject = JObject.Load(reader);

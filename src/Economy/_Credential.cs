@@ -205,6 +205,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             JsonSerializer serializer
         )
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             // Loading into a JObject lets the discriminator be inspected before choosing the type,
             // then replays the same data.
             JObject jsonData = JObject.Load(reader);
@@ -285,6 +286,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             JsonSerializer serializer
         )
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             JObject jsonData = JObject.Load(reader);
             _Credential instance;
 

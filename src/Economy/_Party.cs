@@ -97,6 +97,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             JsonSerializer serializer
         )
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             JObject jsonData = JObject.Load(reader);
             // A missing partyType gives null and falls into the throwing branch, as does any type
             // not listed.
@@ -146,6 +147,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
             JsonSerializer serializer
         )
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             JObject jsonData = JObject.Load(reader);
             // USER or LP_ENTITY_USER here throws even though both are valid party types.
             _IParticipant instance = jsonData["partyType"]?.Value<string>() switch

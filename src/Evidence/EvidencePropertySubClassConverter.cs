@@ -26,6 +26,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Evidence
     /// </summary>
     public override _EvidenceProperty ReadJson(Newtonsoft.Json.JsonReader reader, Type objectType, _EvidenceProperty existingValue, bool hasExistingValue, Newtonsoft.Json.JsonSerializer serializer)
     {
+      if (reader.TokenType == Newtonsoft.Json.JsonToken.Null) return null;
       JObject __obj = JObject.Load(reader);
 
       // We now figure out what class the object really is

@@ -636,6 +636,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
 		}
 		public override _IResource ReadJson(Newtonsoft.Json.JsonReader reader, Type objectType, _IResource existingValue, bool hasExistingValue, Newtonsoft.Json.JsonSerializer serializer)
 		{
+			if (reader.TokenType == Newtonsoft.Json.JsonToken.Null) return null;
 			// The JSON is buffered into a JObject first so the discriminator can be read before
 			// any subtype exists, then replayed into the chosen instance by Populate. A streaming
 			// read could not look ahead like this.
@@ -708,6 +709,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
 		}
 		public override _Resource ReadJson(Newtonsoft.Json.JsonReader reader, Type objectType, _Resource existingValue, bool hasExistingValue, Newtonsoft.Json.JsonSerializer serializer)
 		{
+			if (reader.TokenType == Newtonsoft.Json.JsonToken.Null) return null;
 			var jObject = Newtonsoft.Json.Linq.JObject.Load(reader);
 			_Resource target = null;
 			// This is the same selection as the _IResource converter. A new resource subtype needs

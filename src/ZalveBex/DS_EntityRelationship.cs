@@ -97,6 +97,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
         /// </summary>
         public override _IDS_EntityRelationship? ReadJson(JsonReader reader, Type objectType, _IDS_EntityRelationship? existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             var jo = Newtonsoft.Json.Linq.JObject.Load(reader);
             var typename = jo["__typename"]?.Value<string>(); //"__typename" lets the graphQL server identify the derived type, for example, "__typename":"DS_CustomerRelationship"
             _DS_EntityRelationship target;
@@ -149,6 +150,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 
         public override _DS_EntityRelationship? ReadJson(JsonReader reader, Type objectType, _DS_EntityRelationship? existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             var jo = Newtonsoft.Json.Linq.JObject.Load(reader);
             var typename = jo["__typename"]?.Value<string>(); //"__typename" lets the graphQL server identify the derived type, for example, "__typename":"DS_CustomerRelationship"
             _DS_EntityRelationship target;

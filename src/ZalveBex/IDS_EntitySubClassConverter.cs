@@ -25,6 +25,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
         /// </summary>
         public override _IDS_Entity ReadJson(JsonReader reader, Type objectType, _IDS_Entity existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             var jsonObject = JObject.Load(reader);
             var typeName = jsonObject["__typename"]?.Value<string>();
             _DS_Entity result;
@@ -82,6 +83,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
         /// </summary>
         public override _DS_Entity ReadJson(JsonReader reader, Type objectType, _DS_Entity existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null) return null;
             var jsonObject = JObject.Load(reader);
             var typeName = jsonObject["__typename"]?.Value<string>();
             _DS_Entity result;
