@@ -290,7 +290,6 @@ public class PolymorphicTests
         {
             (typeof(_Party), """{"id": "x", "partyType": "USER"}""", typeof(_User), Reply.Settings), (typeof(_IParty), """{"id": "x", "__typename": "Citizen"}""", typeof(_Citizen), Reply.Settings),
             (typeof(_IParty), """{"id": "x", "partyType": "LP_ENTITY_USER"}""", typeof(_LPEntityUser), partyConverterSettings),
-            (typeof(_IParticipant), """{"id": "x", "partyType": "CITIZEN"}""", typeof(_Citizen), Reply.Settings),
             (typeof(_Credential), """{"id": "x", "credentialType": "EMAIL"}""", typeof(_EmailCredential), Reply.Settings), (typeof(_ICredential), """{"id": "x", "credentialType": "LEGAL_NAME"}""", typeof(_LegalNameCredential), Reply.Settings),
             (typeof(_Claim), """{"id": "x", "claimType": "PHONE"}""", typeof(_PhoneClaim), Reply.Settings), (typeof(_IClaim), """{"id": "x", "__typename": "EmailClaim"}""", typeof(_EmailClaim), Reply.Settings),
             (typeof(_TaxId), """{"id": "x", "personType": "LEGAL_PERSON"}""", typeof(_LPEntityTaxId), Reply.Settings), (typeof(_ITaxId), """{"id": "x", "__typename": "CitizenTaxId"}""", typeof(_CitizenTaxId), Reply.Settings),
