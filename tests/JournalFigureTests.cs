@@ -47,7 +47,7 @@ public class JournalFigureTests : IDisposable
                 .Select(p => amounts.ToString(p, "ZeroNull")));
         Assert.Null(amounts.ToString((JournalAmountPerspective)9, null));
         Assert.Null(new _JournalAmounts().WebDefault(JournalAmountPerspective.Entity));
-        Assert.Throws<NullReferenceException>(() => new _JournalAmounts().ToString());
+        Assert.Null(new _JournalAmounts().ToString());
         Assert.Equal(5.5m, entry.ToGraphQLInputs().Amounts.TxnAmt.Value);
 
         var balance = new _AccountAmounts { EcoAmt = amounts.EcoAmt, EntAmt = amounts.EntAmt, RptAmt = amounts.RptAmt };
@@ -56,6 +56,7 @@ public class JournalFigureTests : IDisposable
             new[] { AccountAmountPerspective.Economy, AccountAmountPerspective.Entity, AccountAmountPerspective.Reporting }.Select(p => balance.WebDefault(p, "ZeroNull")));
         Assert.Null(balance.ToString((AccountAmountPerspective)7, null));
         Assert.Null(new _AccountAmounts().ToString(AccountAmountPerspective.Reporting, null));
+        Assert.Null(new _AccountAmounts().ToString());
     }
 
     [Fact]

@@ -346,11 +346,11 @@ public class ModuleRepliesFirstHalfTests
             new _Folder().ToGraphQLInputs().Entries, new _EvidenceSet().ToGraphQLInputs().Properties, new _DeviceAppEvidenceSet().ToGraphQLInputs().EvidenceSets,
             new _EventStoreOperationResult { Items = new() }.ToGraphQLInputs().FailureReasons, new _Party().ToGraphQLInputs().TransactionPurposeDefaults,
             new _AxeScript().ToGraphQLInputs().TemplateParams, new _AxeCompileResult { Parameters = new(), Commodities = new() }.ToGraphQLInputs().InputParameters,
+            new _ServiceLicense().ToGraphQLInputs().History, new _EventStoreOperationResult().ToGraphQLInputs().Items, new _Dictionary().ToGraphQLInputs().Entries,
+            new _Partition().ToGraphQLInputs().Configurations, new _AxeCompileResult().ToGraphQLInputs().Parameters, new _AxeCompileResult().ToGraphQLInputs().Commodities,
+            new _Section().ToGraphQLInputs().Paragraphs, new _AxeTemplate().ToGraphQLInputs().Script,
         }, Assert.Null);
 
-        Assert.Throws<ArgumentNullException>(() => new _ServiceLicense().ToGraphQLInputs());
-        Assert.Throws<ArgumentNullException>(() => new _EventStoreOperationResult().ToGraphQLInputs());
-        Assert.Throws<ArgumentNullException>(() => new _AxeCompileResult().ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _DeviceEvidenceContent { ExternalTimeInfo = new _ExternalTime() }.ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _DynamoDbTableDesc().ToGraphQLInputs());
     }

@@ -380,15 +380,16 @@ public class ModuleRepliesSecondHalfTests
             new _Session().ToGraphQLInputs().ActingAs, new _Session().ToGraphQLInputs().Attributes, new _LegalEntity().ToGraphQLInputs().Address,
             new _KeyValue().ToGraphQLInputs().Dictionary, new _DS_Assembly().ToGraphQLInputs().Ingredients, new _UserIdentity().ToGraphQLInputs().Evidences,
             new _Dispatch().ToGraphQLInputs().BaleGroups, new _ExcelScriptResult { Errors = new() }.ToGraphQLInputs().Variables,
+            new _Posting().ToGraphQLInputs().Paragraphs, new _DS_Order().ToGraphQLInputs().LineItems, new _DS_Plant().ToGraphQLInputs().Address,
+            new _DS_SupplierRelationship().ToGraphQLInputs().Address, new _DS_WaypointLocation().ToGraphQLInputs().LowerLimit,
+            new _DS_WaypointLocation().ToGraphQLInputs().UpperLimit, new _DS_Workflow().ToGraphQLInputs().Sequence,
         }, Assert.Null);
         Assert.Empty(new _Dispatch { BaleGroups = new() }.ToGraphQLInputs().BaleGroups);
 
-        Assert.Throws<ArgumentNullException>(() => new _Posting().ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _Account().ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _AccountLedgerEntry().ToGraphQLInputs());
         Assert.Throws<NullReferenceException>(() => new _EconomyTransaction().ToGraphQLInputs());
         Assert.Throws<ArgumentNullException>(() => new _WebPurchaseOrder().ToGraphQLInputs());
         Assert.Throws<ArgumentNullException>(() => new _ScriptResult { CallResults = new() }.ToGraphQLInputs());
-        Assert.Throws<NullReferenceException>(() => new _DS_Plant().ToGraphQLInputs());
     }
 }

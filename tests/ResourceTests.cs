@@ -60,6 +60,7 @@ public class ResourceTests
         Assert.Equal(typeof(_Resource), _Resource.ResourceByType(new _Resource { ResourceType = (ResourceType)9 }).GetType());
         Assert.IsType<_ApiScope>(_Resource.ResourceByType(new _Resource { ResourceType = ResourceType.ApiScope }));
         Assert.Null(new _ApiResource(api).Scopes);
+        Assert.Null(((_ApiResource)_Resource.ResourceByType(api)).ToGraphQLInputs().ApiSecrets);
         Assert.Equal("r1", new _ApiResource(api).Id);
 
         var copy = new _ApiScope { Id = "keep", Properties = new List<_ClientProperty>() };

@@ -44,5 +44,6 @@ public class VoucherTests
 
         var empty = new _AxeVoucherInputs { InputParameters = new List<_AxeParameterValueInputs>() };
         Assert.Equal("{}", JObject.Parse(Reply.Write(empty))["InputParameters"].ToString());
+        Assert.Equal(JTokenType.Null, JObject.Parse(Reply.Write(new _AxeVoucher().ToGraphQLInputs()))["InputParameters"].Type);
     }
 }

@@ -63,14 +63,12 @@ public class _AxeCompileResultInputs : CALDATO.Core.Standard.GraphQLClientBase
         CompiledScriptBase64 = axeCompileResult.CompiledScriptBase64;
         AccountResolvedScriptBase64 = axeCompileResult.AccountResolvedScriptBase64;
         Errors = axeCompileResult.Errors;
-        // Parameters and commodities are read without a null check, so this constructor throws if
-        // either list is null.
-        Parameters = axeCompileResult.Parameters.Select(x => x.ToGraphQLInputs()).ToList();
+        Parameters = axeCompileResult.Parameters?.Select(x => x.ToGraphQLInputs()).ToList();
         Accounts = axeCompileResult.Accounts;
-        Commodities = axeCompileResult.Commodities.Select(x => x.ToGraphQLInputs()).ToList();
+        Commodities = axeCompileResult.Commodities?.Select(x => x.ToGraphQLInputs()).ToList();
         Discretes = axeCompileResult.Discretes;
         Inventories = axeCompileResult.Inventories;
-        // Input parameters alone may be null, and a null list gives a null input list.
+        // As with the lists above, a null list gives a null input list.
         InputParameters = axeCompileResult.InputParameters?.Select(x => x.ToGraphQLInputs()).ToList();
     }
     public _AxeCompileResultInputs() { }

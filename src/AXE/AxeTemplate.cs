@@ -66,8 +66,7 @@ public class _AxeTemplateInputs
         Summary = axeTemplate.Summary;
         Hash = axeTemplate.Hash;
         PrevHash = axeTemplate.PrevHash;
-        // Script is converted without a null check, so a template with no script throws here.
-        Script = axeTemplate.Script.ToGraphQLInputs();
+        Script = axeTemplate.Script?.ToGraphQLInputs();
         DocumentsId = axeTemplate.DocumentsId;
         Controls = axeTemplate.Controls;
     }

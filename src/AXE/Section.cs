@@ -12,10 +12,6 @@ public class _SectionInputs : GraphQLClientBase
     public List<string>? Roles { get; set; }
     public List<_ParagraphInputs>? Paragraphs { get; set; }
     
-    /// <summary>
-    /// Paragraphs must be non-null here, as it is enumerated directly; the voucher types allow a
-    /// null list and this one does not.
-    /// </summary>
     public _SectionInputs(_Section section)
     {
         this.EntityName = section.EntityName;
@@ -23,7 +19,7 @@ public class _SectionInputs : GraphQLClientBase
         // Roles is assigned by reference, so the input and the section point at the same list
         // object.
         this.Roles = section.Roles;
-        this.Paragraphs = section.Paragraphs.Select(x => x.ToGraphQLInputs()).ToList();
+        this.Paragraphs = section.Paragraphs?.Select(x => x.ToGraphQLInputs()).ToList();
     }
 
     public _SectionInputs()

@@ -91,10 +91,9 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
 			ExpiresOn = serviceLicense.ExpiresOn;
 			LastEvent = serviceLicense.LastEvent;
 			Valid = serviceLicense.Valid;
-			// History is dereferenced without a null check, so this constructor throws when
-			// History is null. Deserialized licenses queried without the history field have it
-			// null.
-			History = serviceLicense.History.Select(x => x.ToGraphQLInputs()).ToList();
+			// Deserialized licenses queried without the history field have History null, and so
+			// have these inputs.
+			History = serviceLicense.History?.Select(x => x.ToGraphQLInputs()).ToList();
 		}
 		public string PartitionKey { get; set; }
 		public string AdministratorId { get; set; }

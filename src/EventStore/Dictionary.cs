@@ -45,7 +45,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.EventStore
       this.Desc = dictionary.Desc;
       this.Doc = dictionary.Doc;
       // Each entry is converted in list order.
-      this.Entries = dictionary.Entries.Select(x => x.ToGraphQLInputs()).ToList();
+      this.Entries = dictionary.Entries?.Select(x => x.ToGraphQLInputs()).ToList();
     }
 
     public _DictionaryInputs()

@@ -45,8 +45,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.EventStore
       Result = eventStoreOperationResult.Result;
       ElapsedMilliseconds = eventStoreOperationResult.ElapsedMilliseconds;
       RequestedTimeoutMilliseconds = eventStoreOperationResult.RequestedTimeoutMilliseconds;
-      // Items is dereferenced without a null check, so a null Items list throws here.
-      Items = eventStoreOperationResult.Items.Select(x => x.ToGraphQLInputs()).ToList();
+      Items = eventStoreOperationResult.Items?.Select(x => x.ToGraphQLInputs()).ToList();
       // FailureReasons may be null and then stays null in the inputs instead of becoming empty.
       FailureReasons = eventStoreOperationResult.FailureReasons?.Select(x => x.ToGraphQLInputs())?.ToList();
     }

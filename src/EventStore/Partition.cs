@@ -58,8 +58,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.EventStore
     {
       Key = partition.Key;
       Purpose = partition.Purpose;
-      // Configurations is dereferenced without a null check, so a null list throws here.
-      Configurations = partition.Configurations.Select(x => x.ToGraphQLInputs()).ToList();
+      Configurations = partition.Configurations?.Select(x => x.ToGraphQLInputs()).ToList();
       OwnedBy = partition.OwnedBy;
       // Tags is passed as the same list object, not a copy, so later edits show in both.
       Tags = partition.Tags;

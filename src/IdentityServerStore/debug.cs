@@ -350,9 +350,9 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.IdentityServerStore
         public _ApiResourceInputs(_ApiResource apiResource) : base(apiResource)
         {
             this.RequireResourceIndicator = apiResource.RequireResourceIndicator;
-            // Select throws if ApiSecrets is null. TransformToUi does not fill it in, so it must
-            // come from the server response or be set by the caller.
-            this.ApiSecrets = apiResource.ApiSecrets.Select(x => x.ToGraphQLInputs()).ToList();
+            // TransformToUi does not fill ApiSecrets in, so a resource that was not read with them
+            // (or was rebuilt by ResourceByType) gives null here.
+            this.ApiSecrets = apiResource.ApiSecrets?.Select(x => x.ToGraphQLInputs()).ToList();
             // Scopes and AllowedAccessTokenSigningAlgorithms are assigned by reference. Sorting or
             // editing the entity afterwards changes the input object too.
             this.Scopes = apiResource.Scopes;

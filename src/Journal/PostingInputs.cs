@@ -48,9 +48,8 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Journal
             this.VoucherId = posting.VoucherId;
             this.VoucherHash = posting.VoucherHash;
             this.TxDesc = posting.TxDesc;
-            // Paragraphs is converted without a null check, so a posting whose Paragraphs is null
-            // throws; the entry lists below stay null when the source is null.
-            this.Paragraphs = posting.Paragraphs.Select(x => x.ToGraphQLInputs()).ToList();
+            // Paragraphs and the entry lists below stay null when the source is null.
+            this.Paragraphs = posting.Paragraphs?.Select(x => x.ToGraphQLInputs()).ToList();
             // Each list is rebuilt from converted entries in the same order, and an empty source
             // list gives an empty list, not null.
             this.JournalEntries = posting.JournalEntries?.Select(x => x.ToGraphQLInputs()).ToList();

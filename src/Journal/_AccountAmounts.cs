@@ -18,7 +18,7 @@ public partial class _AccountAmounts : GraphQLClientBase
       public string ToString(AccountAmountPerspective? perspective, string format)
          {
             if (perspective == null)
-               return EcoAmt.ToString(format);
+               return EcoAmt?.ToString(format);
 
             switch (perspective.Value)
             {

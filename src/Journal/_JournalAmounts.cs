@@ -14,12 +14,12 @@ public partial class _JournalAmounts : GraphQLClientBase
 
    /// <summary>
    /// Same rules as the account amounts: a null perspective uses the format on the economy amount
-   /// and throws if it is missing, while a set perspective ignores the format.
+   /// and gives null if it is missing, while a set perspective ignores the format.
    /// </summary>
    public string ToString(JournalAmountPerspective? perspective, string format)
       {
          if (perspective == null)
-            return EcoAmt.ToString(format);
+            return EcoAmt?.ToString(format);
 
          switch (perspective.Value)
             {

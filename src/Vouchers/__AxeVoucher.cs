@@ -92,8 +92,8 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Vouchers
 			this.TemplateUri = axeVoucher.TemplateUri;
 			this.AxeTemplateId = axeVoucher.AxeTemplateId;
 			this.TemplateHash = axeVoucher.TemplateHash;
-			// InputParameters must not be null here, while Methods below may be null.
-			this.InputParameters = axeVoucher.InputParameters.Select(x => x.ToGraphQLInputs()).ToList();
+			// InputParameters and Methods below may be null.
+			this.InputParameters = axeVoucher.InputParameters?.Select(x => x.ToGraphQLInputs()).ToList();
 			this.Methods = axeVoucher.Methods?.ToGraphQLInputs();
 			this.TxDate = axeVoucher.TxDate;
 			this.TxValue = axeVoucher.TxValue;

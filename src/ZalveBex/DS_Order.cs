@@ -183,9 +183,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
             Type = dsOrder.Type;
             ExpectedReceiptDtm = dsOrder.ExpectedReceiptDtm;
             SupplierId = dsOrder.SupplierId;
-            // Unlike the goods-in conversion, there is no null-conditional here, so an order read
-            // with a null LineItems throws ArgumentNullException from Select.
-            LineItems = dsOrder.LineItems.Select(x => x.ToGraphQLInputs()).ToList();
+            LineItems = dsOrder.LineItems?.Select(x => x.ToGraphQLInputs()).ToList();
             Status = dsOrder.Status;
             StatusMessage = dsOrder.StatusMessage;
             SentDtm = dsOrder.SentDtm;

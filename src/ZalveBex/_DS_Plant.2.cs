@@ -73,9 +73,8 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
           Code = dsPlant.Code;
           Name = dsPlant.Name;
           Description = dsPlant.Description;
-          // The plant's Address must be non-null here, because ToGraphQLInputs is called on it
-          // directly. A plant read without its address fields would fail at this line.
-          Address = dsPlant.Address.ToGraphQLInputs();
+          // A plant read without its address gives inputs without one.
+          Address = dsPlant.Address?.ToGraphQLInputs();
           Status = dsPlant.Status;
           StatusMessage = dsPlant.StatusMessage;
           // SentDtm and Version are passed through unchanged, so the inputs carry the same

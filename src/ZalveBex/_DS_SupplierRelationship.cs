@@ -40,16 +40,12 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
     public class _DS_SupplierRelationshipInputs : _DS_EntityRelationshipInputs
     {
 
-        /// <summary>
-        /// Unlike Contact, Address is dereferenced without a null check, so this constructor throws
-        /// when the source Address is null.
-        /// </summary>
         public _DS_SupplierRelationshipInputs(_DS_SupplierRelationship dsSupplierRelationship) : base(dsSupplierRelationship)
         {
             // Plain assignments; strings are shared references, and null copies as null.
             this.Group = dsSupplierRelationship.Group;
             this.SupplierType = dsSupplierRelationship.SupplierType;
-            this.Address = dsSupplierRelationship.Address.ToGraphQLInputs();
+            this.Address = dsSupplierRelationship.Address?.ToGraphQLInputs();
             this.Contact = dsSupplierRelationship.Contact?.ToGraphQLInputs();
         }
 

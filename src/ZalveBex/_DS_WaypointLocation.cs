@@ -207,13 +207,12 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
           // LocationType is a plain string key into the location-type dictionary. Nothing here
           // checks it against that list.
           LocationType = dsWaypointLocation.LocationType;
-          // Both LowerLimit and UpperLimit must be non-null, because ToGraphQLInputs is called on
-          // each directly. A location queried without lowerLimit or upperLimit fails here. Each
-          // limit becomes a new inputs object holding the same Limit and UOM values.
-          LowerLimit = dsWaypointLocation.LowerLimit.ToGraphQLInputs();
+          // A location queried without lowerLimit or upperLimit gives null for that limit. Each
+          // other limit becomes a new inputs object holding the same Limit and UOM values.
+          LowerLimit = dsWaypointLocation.LowerLimit?.ToGraphQLInputs();
           // The two limits are converted independently. No check is made that the lower limit is
           // below the upper one, or that both use the same UOM.
-          UpperLimit = dsWaypointLocation.UpperLimit.ToGraphQLInputs();
+          UpperLimit = dsWaypointLocation.UpperLimit?.ToGraphQLInputs();
           Status = dsWaypointLocation.Status;
           StatusMessage = dsWaypointLocation.StatusMessage;
           // SentDtm and Version are copied unchanged, carrying over the version the location was

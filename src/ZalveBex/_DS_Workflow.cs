@@ -162,11 +162,11 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
           PlantId = dsWorkflow.PlantId;
           Code = dsWorkflow.Code;
           Description = dsWorkflow.Description;
-          // Sequence must be non-null, because Select would throw on null. A workflow read without
-          // the sequence field fails here. The order of events is kept, and duplicates stay as
-          // they are: 3 events in make 3 inputs in the same order. An empty list gives an empty
-          // list. Any null entry in the list fails when ToGraphQLInputs is called on it.
-          Sequence = dsWorkflow.Sequence.Select(x => x.ToGraphQLInputs()).ToList();
+          // A workflow read without the sequence field gives a null Sequence. The order of events
+          // is kept, and duplicates stay as they are: 3 events in make 3 inputs in the same order.
+          // An empty list gives an empty list. Any null entry in the list fails when
+          // ToGraphQLInputs is called on it.
+          Sequence = dsWorkflow.Sequence?.Select(x => x.ToGraphQLInputs()).ToList();
           // The replication fields are passed through unchanged, so the version sent matches the
           // version read.
           Status = dsWorkflow.Status;
