@@ -22,8 +22,7 @@ public class _AxeTestVoucherResultInputs : CALDATO.Core.Standard.GraphQLClientBa
     // derive from base entity
     public _AxeTestVoucherResultInputs(_AxeTestVoucherResult axeTestVoucherResult)
     {
-        // This converts the compile result's parameter and commodity lists too, so either being
-        // null also throws.
+        // A reply without a compile result throws here.
         CompileResult = axeTestVoucherResult.CompileResult.ToGraphQLInputs();
         VoucherBase64 = axeTestVoucherResult.VoucherBase64;
         AccountResolvedVoucherBase64 = axeTestVoucherResult.AccountResolvedVoucherBase64;

@@ -22,11 +22,11 @@ public class _ParagraphInputs : GraphQLClientBase
     {
         this.Tag = paragraph.Tag;
         this.Label = paragraph.Label;
+        // Account statements convert their debit and credit lists in turn, which must then be
+        // non-null.
         this.AccountStatements = paragraph.AccountStatements?.Select(x => x.ToGraphQLInputs()).ToList();
         this.CommodityStatements = paragraph.CommodityStatements?.Select(x => x.ToGraphQLInputs()).ToList();
         this.DiscreteStatements = paragraph.DiscreteStatements?.Select(x => x.ToGraphQLInputs()).ToList();
-        // Account statements convert their debit and credit lists in turn, which must then be
-        // non-null.
         this.InventoryStatements = paragraph.InventoryStatements?.Select(x => x.ToGraphQLInputs()).ToList();        
     }
 
