@@ -29,7 +29,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// Base fields are filled by the _ServiceProviderInputs constructor before the subtype fields.
     /// </summary>
     public _AdministratorInputs(in _Administrator administrator)
-      : base((_ServiceProvider)administrator)
+      : base(administrator)
     {
       Name = administrator.Name;
       LPEntityMemberId = administrator.LPEntityMemberId;

@@ -28,7 +28,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// fields first.
     /// </summary>
     public _AssetCustodianInputs(in _AssetCustodian assetCustodian)
-      : base((_ServiceProvider)assetCustodian)
+      : base(assetCustodian)
     {
       AssetCustodianType = assetCustodian.AssetCustodianType;
       SomeField = assetCustodian.SomeField;

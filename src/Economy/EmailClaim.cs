@@ -22,7 +22,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// Shared claim fields come from the _ClaimInputs base constructor.
     /// </summary>
     public _EmailClaimInputs(in _EmailClaim emailClaim)
-      : base((_Claim)emailClaim)
+      : base(emailClaim)
     {
       Email = emailClaim.Email;
     }

@@ -24,7 +24,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// Base claim fields are copied first through the cast to _Claim.
     /// </summary>
     public _LegalNameClaimInputs(in _LegalNameClaim legalNameClaim)
-      : base((_Claim)legalNameClaim)
+      : base(legalNameClaim)
     {
       CountryCode = legalNameClaim.CountryCode;
       LegalName = legalNameClaim.LegalName;

@@ -24,7 +24,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.Economy
     /// Base claim fields are copied first through the cast to _Claim.
     /// </summary>
     public _PhoneClaimInputs(in _PhoneClaim phoneClaim)
-      : base((_Claim)phoneClaim)
+      : base(phoneClaim)
     {
       CountryCode = phoneClaim.CountryCode;
       PhoneNumber = phoneClaim.PhoneNumber;
