@@ -47,7 +47,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.EventStore
       RequestedTimeoutMilliseconds = eventStoreOperationResult.RequestedTimeoutMilliseconds;
       Items = eventStoreOperationResult.Items?.Select(x => x.ToGraphQLInputs()).ToList();
       // FailureReasons may be null and then stays null in the inputs instead of becoming empty.
-      FailureReasons = eventStoreOperationResult.FailureReasons?.Select(x => x.ToGraphQLInputs())?.ToList();
+      FailureReasons = eventStoreOperationResult.FailureReasons?.Select(x => x.ToGraphQLInputs()).ToList();
     }
     public _EventStoreOperationResultInputs()
     {
