@@ -5,6 +5,36 @@ using CALDATO.Core.Standard;
 
 namespace CALDATO.Protocols.GraphQL.Client.Types.Evidence
 {
+    public class _GpsInfo : CALDATO.Core.Standard.GraphQLClientBase
+    {
+        /// <summary>
+        /// The Latitude property
+        /// </summary>
+        public double? Latitude { get; set; }
+        /// <summary>
+        /// The Longitude property
+        /// </summary>
+        public double? Longitude { get; set; }
+        /// <summary>
+        /// The Accuracy property
+        /// </summary>
+        public double? Accuracy { get; set; }
+        /// <summary>
+        /// The SecsSinceCapture property
+        /// </summary>
+        public long? SecsSinceCapture { get; set; }
+        /// <summary>
+        /// The CaptureInfo property
+        /// </summary>
+        public string CaptureInfo { get; set; }
+		/// <summary>
+		/// Outputs an instance of _GpsInfoInputs populated with the same property values.
+		/// </summary>
+		/// <returns>A _GpsInfoInputs with the same values.</returns>
+		public _GpsInfoInputs ToGraphQLInputs()
+		    => new _GpsInfoInputs(this);
+    }
+
     public class _GpsInfoInputs : GraphQLClientBase
     {
 
