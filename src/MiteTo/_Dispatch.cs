@@ -127,11 +127,9 @@ public class _DispatchInputs
 		DispatchToId = dispatch.DispatchToId;
 		DispatchDate = dispatch.DispatchDate;
 		ReceivedDate = dispatch.ReceivedDate;
-		// Read once so the null check and the Select use the same list.
-		var _baleGroups = dispatch.BaleGroups;
 		// Null stays null, and an empty list stays empty. The new list does not share the source
 		// list.
-		BaleGroups = (_baleGroups == null) ? null : _baleGroups.Select(x => x.ToGraphQLInputs()).ToList();
+		BaleGroups = dispatch.BaleGroups?.Select(x => x.ToGraphQLInputs()).ToList();
 		// Totals are copied, not summed, so they can differ from the group figures.
 		TotalDispatchedCount = dispatch.TotalDispatchedCount;
 		TotalReceivedCount = dispatch.TotalReceivedCount;
