@@ -19,13 +19,12 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
     {
 
         /// <summary>
-        /// Amount is a decimal value type and always copied; Currency is copied only when the
-        /// target is still null, which holds on a new instance.
+        /// Both fields are copied as they are.
         /// </summary>
         public _AmountInputs(_Amount amount)
         {
             this.Amount = amount.Amount;
-            _ = this.Currency ?? (this.Currency = amount.Currency);
+            this.Currency = amount.Currency;
         }
 
         public _AmountInputs()

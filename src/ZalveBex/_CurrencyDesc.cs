@@ -23,17 +23,15 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
     {
 
         /// <summary>
-        /// The null-coalescing form only assigns when the target is null, which it always is on a
-        /// fresh object, so every field is copied as is. Type is a value type and is assigned
-        /// directly.
+        /// Every field is copied as is.
         /// </summary>
         public _CurrencyDescInputs(_CurrencyDesc currencyDesc)
         {
-            _ = this.Code ?? (this.Code = currencyDesc.Code);
-            _ = this.Name ?? (this.Name = currencyDesc.Name);
+            this.Code = currencyDesc.Code;
+            this.Name = currencyDesc.Name;
             this.Type = currencyDesc.Type;
-            _ = this.Symbol ?? (this.Symbol = currencyDesc.Symbol);
-            _ = this.Qualifier ?? (this.Qualifier = currencyDesc.Qualifier);
+            this.Symbol = currencyDesc.Symbol;
+            this.Qualifier = currencyDesc.Qualifier;
         }
 
         public _CurrencyDescInputs()

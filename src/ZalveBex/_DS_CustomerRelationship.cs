@@ -31,7 +31,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
 
         public _DS_CustomerRelationshipInputs(_DS_CustomerRelationship dsCustomerRelationship) : base(dsCustomerRelationship)
         {
-            _ = this.CustomerType ?? (this.CustomerType = dsCustomerRelationship.CustomerType);
+            this.CustomerType = dsCustomerRelationship.CustomerType;
         }
 
         public _DS_CustomerRelationshipInputs()

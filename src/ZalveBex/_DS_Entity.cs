@@ -123,20 +123,18 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
         /// </summary>
         public _DS_EntityInputs(_DS_Entity dsEntity)
         {
-            _ = this.PartitionId ?? (this.PartitionId = dsEntity.PartitionId);
+            this.PartitionId = dsEntity.PartitionId;
             this.EntityType = dsEntity.EntityType;
-            _ = this.Key ?? (this.Key = dsEntity.Key);
-            _ = this.Name ?? (this.Name = dsEntity.Name);
-            _ = this.PartyId ?? (this.PartyId = dsEntity.PartyId);
-            // For nullable value types, the null check on the fresh input is always true, so null
-            // stays null and a value is copied.
-            _ = this.UsesMarketplace ?? (this.UsesMarketplace = dsEntity.UsesMarketplace);
-            _ = this.LogoId ?? (this.LogoId = dsEntity.LogoId);
-            _ = this.ImageId ?? (this.ImageId = dsEntity.ImageId);
-            _ = this.Status ?? (this.Status = dsEntity.Status);
-            _ = this.StatusMessage ?? (this.StatusMessage = dsEntity.StatusMessage);
-            _ = this.SentDtm ?? (this.SentDtm = dsEntity.SentDtm);
-            _ = this.Version ?? (this.Version = dsEntity.Version);
+            this.Key = dsEntity.Key;
+            this.Name = dsEntity.Name;
+            this.PartyId = dsEntity.PartyId;
+            this.UsesMarketplace = dsEntity.UsesMarketplace;
+            this.LogoId = dsEntity.LogoId;
+            this.ImageId = dsEntity.ImageId;
+            this.Status = dsEntity.Status;
+            this.StatusMessage = dsEntity.StatusMessage;
+            this.SentDtm = dsEntity.SentDtm;
+            this.Version = dsEntity.Version;
         }
 
         public _DS_EntityInputs()

@@ -36,7 +36,7 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
             // Null Addresses stays null rather than becoming an empty list, so the input can tell
             // "not given" from "none". Each address is converted on its own, and the list keeps
             // the source order.
-            this.Addresses = dsMember.Addresses?.Select<_DS_Address, _DS_AddressInputs>(x => x.ToGraphQLInputs())?.ToList();
+            this.Addresses = dsMember.Addresses?.Select(x => x.ToGraphQLInputs()).ToList();
         }
 
         public _DS_MemberInputs()

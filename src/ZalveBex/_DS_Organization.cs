@@ -56,13 +56,13 @@ namespace CALDATO.Protocols.GraphQL.Client.Types.ZalveBex
         {
             // OrganizationTypes is assigned by reference, so changing the list on the input also
             // changes the source entity's list.
-            _ = this.OrganizationTypes ?? (this.OrganizationTypes = dsOrganization.OrganizationTypes);
-            _ = this.WebUrl ?? (this.WebUrl = dsOrganization.WebUrl);
-            _ = this.Description ?? (this.Description = dsOrganization.Description);
+            this.OrganizationTypes = dsOrganization.OrganizationTypes;
+            this.WebUrl = dsOrganization.WebUrl;
+            this.Description = dsOrganization.Description;
             // A null Addresses or Contacts list stays null, and a null element in either list
             // would throw inside Select.
-            this.Addresses = dsOrganization.Addresses?.Select<_DS_Address, _DS_AddressInputs>(x => x.ToGraphQLInputs())?.ToList();
-            this.Contacts = dsOrganization.Contacts?.Select<_DS_Contact, _DS_ContactInputs>(x => x.ToGraphQLInputs())?.ToList();
+            this.Addresses = dsOrganization.Addresses?.Select(x => x.ToGraphQLInputs()).ToList();
+            this.Contacts = dsOrganization.Contacts?.Select(x => x.ToGraphQLInputs()).ToList();
         }
 
         public _DS_OrganizationInputs()
